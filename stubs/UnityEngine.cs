@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public struct Vector3
     {
-        public float x, y, z;
+        public float x, y;
     }
 
     public struct Ray
